@@ -412,12 +412,17 @@ namespace SELLATIX
 
             try
             {
-                // Runs on a pool thread; any exception, including a closed socket, is treated as a
-                // disconnect.
+                // Runs on a pool thread; any exception, including a socket closed here, is treated
+                // as a disconnect, and so is a receive of zero bytes: the controller closed the link.
                 if (m_socket.Connected)
                 {
                     //end receive...
                     bytesRead = m_socket.EndReceive(asyn);
+                    if (bytesRead == 0)
+                    {
+                        Disconnect();
+                        return;
+                    }
 
                     // One extra element is left as '\0' and removed below, so the string holds
                     // exactly the decoded characters.
