@@ -87,6 +87,7 @@ namespace SELLATIX.Tests
         [Test]
         public void HistoryRecallsCommandsAndSkipsUnkeptOnes()
         {
+            TextBox box = Control<TextBox>("textBoxCommand");
             Type("freq 1", Keys.Enter);
             Type("span 2", Keys.Enter);
             Type("freq 3", Keys.Enter);
@@ -95,16 +96,15 @@ namespace SELLATIX.Tests
             Type("$NO_HIST$key F1^", Keys.Enter);
 
             Type("", Keys.Up);
-            Assert.AreEqual("span 2", Control<TextBox>("textBoxCommand").Text);
-            Type(Control<TextBox>("textBoxCommand").Text, Keys.Up);
-            Assert.AreEqual("freq 3", Control<TextBox>("textBoxCommand").Text);
-            Type(Control<TextBox>("textBoxCommand").Text, Keys.Up);
-            Type(Control<TextBox>("textBoxCommand").Text, Keys.Up);
-            Assert.AreEqual("freq 1", Control<TextBox>("textBoxCommand").Text);
-            Type(Control<TextBox>("textBoxCommand").Text, Keys.Down);
-            Assert.AreEqual("freq 3", Control<TextBox>("textBoxCommand").Text);
+            Assert.AreEqual("span 2", box.Text);
+            Type(box.Text, Keys.Up);
+            Assert.AreEqual("freq 3", box.Text);
+            Type(box.Text, Keys.Up);
+            Type(box.Text, Keys.Up);
+            Assert.AreEqual("freq 1", box.Text);
+            Type(box.Text, Keys.Down);
+            Assert.AreEqual("freq 3", box.Text);
 
-            TextBox box = Control<TextBox>("textBoxCommand");
             Type("FR", Keys.PageUp);
             Assert.AreEqual("freq 3", box.Text);
             Call(form, "textBoxCommand_KeyDown", box, new KeyEventArgs(Keys.PageUp));
