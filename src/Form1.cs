@@ -55,7 +55,15 @@ namespace SELLATIX
 
             textBoxHostAddress.Text = m_connection.GetHostAddress();
             textBoxHostPort.Text = m_connection.GetHostPort().ToString();
-            textBoxMac.Text = m_connection.GetformattedMacAddress();
+            try
+            {
+                textBoxMac.Text = m_connection.GetformattedMacAddress();
+            }
+            catch (ArgumentOutOfRangeException)
+            {
+                // A saved MAC of fewer than twelve characters is shown as it was typed.
+                textBoxMac.Text = m_connection.GetMacAddress();
+            }
             textBoxAssertPort.Text = m_connection.GetAssertPort().ToString();
             checkBoxAssertView.Checked = m_connection.GetAssertView();
             checkBoxSaveHistory.Checked = m_history.GetSerializeEnable();

@@ -99,7 +99,7 @@ namespace SELLATIX
             }
 
             m_readIndex = m_writeIndex;
-            m_expIndex = m_writeIndex;
+            m_expIndex = m_expList.Count;
         }
 
         private static bool IsDuplicate(string s)
@@ -109,6 +109,7 @@ namespace SELLATIX
         public void Clear()
         {
             m_histList.Clear();
+            m_expList.Clear();
             m_readIndex = 0;
             m_writeIndex = 0;
             m_expIndex = 0;

@@ -62,6 +62,11 @@ namespace SELLATIX
         /// several pieces.
         /// </summary>
         private byte[] m_DataBuffer = new byte[1000];
+        /// <summary>
+        /// Kept from one receive to the next, so a character split across two receives is decoded
+        /// whole.
+        /// </summary>
+        private Decoder m_decoder = Encoding.UTF8.GetDecoder();
 
         //////////////////////////////////////////////////////////////////////////
         // Assert variables
@@ -295,7 +300,12 @@ namespace SELLATIX
         Connect()
         {
             // A fresh socket each time, with the endpoint rebuilt from the current address and
-            // port, so settings changed since the last connect are used.
+            // port, so settings changed since the last connect are used. The previous socket is
+            // closed first, so an earlier attempt or link does not stay open beside the new one.
+            if (m_socket != null)
+            {
+                m_socket.Close();
+            }
             m_socket = new Socket(AddressFamily.InterNetwork,
                                          SocketType.Stream,
                                          ProtocolType.Tcp);
@@ -330,8 +340,8 @@ namespace SELLATIX
             // Runs on a pool thread when the connect attempt finishes.
             Socket mySocket = (Socket)asyn.AsyncState;            
 
-            // On a failed connect nothing is ended, reported or started; the form only learns of
-            // success.
+            // A failed connect only closes its socket; nothing is reported or started, so the
+            // form only learns of success.
             if (mySocket.Connected)
             {
                // Start order matters: the form is told of the connection before the first receive
@@ -339,6 +349,10 @@ namespace SELLATIX
                mySocket.EndConnect(asyn);
                HandleConnect();
                WaitForData();
+            }
+            else
+            {
+                mySocket.Close();
             }
         }
 
@@ -424,13 +438,13 @@ namespace SELLATIX
                         return;
                     }
 
-                    // One extra element is left as '\0' and removed below, so the string holds
-                    // exactly the decoded characters.
+                    // The string holds exactly the decoded characters; one extra element leaves
+                    // room for a character completed from the previous receive. A '\0' that ends
+                    // the reply is removed below.
                     char[] chars = new char[bytesRead + 1];
-                    Decoder d = Encoding.UTF8.GetDecoder();
-                    d.GetChars(m_DataBuffer, 0, bytesRead, chars, 0);
+                    int charCount = m_decoder.GetChars(m_DataBuffer, 0, bytesRead, chars, 0);
 
-                    String tempStr = new System.String(chars);
+                    String tempStr = new System.String(chars, 0, charCount);
                     if (tempStr.EndsWith("\0"))
                     {
                         tempStr = tempStr.Remove(tempStr.Length - 1);
@@ -565,6 +579,7 @@ namespace SELLATIX
                 s.Connect(hostEP);                
 
                 s.Disconnect(true);
+                s.Close();
 
                 // Each iteration replaces s, so the reads below use the socket for the last
                 // address.
@@ -573,6 +588,11 @@ namespace SELLATIX
                     hostAdd = addr[j];
                     hostEP = new IPEndPoint(hostAdd, hostPort);
 
+                    // The socket for the previous address is closed before it is replaced.
+                    if (s != null)
+                    {
+                        s.Close();
+                    }
                     s = new Socket(AddressFamily.InterNetwork,
                                    SocketType.Stream,
                                    ProtocolType.Tcp);
@@ -596,6 +616,7 @@ namespace SELLATIX
                     iRx = s.Receive(ReceiveBuffer,
                                              ReceiveBuffer.Length, 0);
                 }
+                s.Close();
             }
             //
             //Catch the exceptions raised while executing the steps
@@ -698,8 +719,19 @@ namespace SELLATIX
             byte[] bytes;
             string assertStr;
             // Binds the recorded port on all local addresses, so datagrams from any host are
-            // accepted, including the loopback wake-up.
-            System.Net.Sockets.UdpClient client = new System.Net.Sockets.UdpClient(m_activeAssertPort);
+            // accepted, including the loopback wake-up. A port already taken, e.g. by a second
+            // instance, ends the thread with the run flag cleared, so no assertions are received
+            // and turning the view off and on tries again.
+            System.Net.Sockets.UdpClient client;
+            try
+            {
+                client = new System.Net.Sockets.UdpClient(m_activeAssertPort);
+            }
+            catch (SocketException)
+            {
+                m_assertReceiverRunFlag = false;
+                return;
+            }
 
             while (m_assertReceiverRunFlag)
             {

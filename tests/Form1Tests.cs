@@ -71,6 +71,16 @@ namespace SELLATIX.Tests
         {
             int port = FreeUdpPort();
             Control<TextBox>("textBoxAssertPort").Text = port.ToString();
+            // While another program holds the port the receiver ends, and turning the view off
+            // sends that program no wake-up; once the port is free, turning the view on receives.
+            Socket other = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
+            other.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, false);
+            other.Bind(new System.Net.IPEndPoint(System.Net.IPAddress.Any, port));
+            Control<CheckBox>("checkBoxAssertView").Checked = true;
+            System.Threading.Thread.Sleep(500);
+            Control<CheckBox>("checkBoxAssertView").Checked = false;
+            Assert.AreEqual(0, other.Available);
+            other.Close();
             Control<CheckBox>("checkBoxAssertView").Checked = true;
             System.Threading.Thread.Sleep(500); // the receiver thread binds the port
             UdpClient sender = new UdpClient();
@@ -107,12 +117,19 @@ namespace SELLATIX.Tests
 
             Type("FR", Keys.PageUp);
             Assert.AreEqual("freq 3", box.Text);
+            // A kept command sent meanwhile, as by a key with a kept value, restarts the steps.
+            form.EnterOtiText("span 9", false);
+            Call(form, "textBoxCommand_KeyDown", box, new KeyEventArgs(Keys.PageUp));
+            Assert.AreEqual("freq 3", box.Text);
             Call(form, "textBoxCommand_KeyDown", box, new KeyEventArgs(Keys.PageUp));
             Assert.AreEqual("freq 1", box.Text);
             Call(form, "textBoxCommand_KeyDown", box, new KeyEventArgs(Keys.PageUp));
             Assert.AreEqual("FR", box.Text);
 
             Control<Button>("buttonClearHistory").PerformClick();
+            Call(form, "textBoxCommand_KeyDown", box, new KeyEventArgs(Keys.PageUp));
+            Call(form, "textBoxCommand_KeyDown", box, new KeyEventArgs(Keys.PageUp));
+            Assert.AreEqual("FR", box.Text);
             Type("", Keys.Up);
             Assert.AreEqual("", box.Text);
         }
@@ -138,12 +155,17 @@ namespace SELLATIX.Tests
             Type("", Keys.Up);
             Assert.AreEqual("freq 7", Control<TextBox>("textBoxCommand").Text);
 
-            // With "Save history" off the next start has no history.
+            // With "Save history" off the next start has no history; a short MAC is shown as typed.
             Control<CheckBox>("checkBoxSaveHistory").Checked = false;
+            Control<TextBox>("textBoxMac").Text = "0011";
+            Control<TextBox>("textBoxAssertPort").Text = FreeUdpPort().ToString();
+            Control<CheckBox>("checkBoxAssertView").Checked = true;
+            Control<CheckBox>("checkBoxAssertView").Checked = false;
             form.Close();
             form = new Form1();
             Type("", Keys.Up);
             Assert.AreEqual("", Control<TextBox>("textBoxCommand").Text);
+            Assert.AreEqual("0011", Control<TextBox>("textBoxMac").Text);
             Assert.IsFalse(Control<CheckBox>("checkBoxSaveHistory").Checked);
         }
 
