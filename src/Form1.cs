@@ -222,7 +222,7 @@ namespace SELLATIX
                 writer.WriteStartElement("Settings");
                 m_connection.Serialize(writer);
                 m_history.Serialize(writer);
-                m_keyBoard.Serilize(writer);
+                m_keyBoard.Serialize(writer);
                 writer.WriteEndElement();
             }
         }

@@ -347,7 +347,7 @@ namespace SELLATIX
             fbutton45.DeSerialize(reader);
             fbutton46.DeSerialize(reader);
         }
-        public void Serilize(XmlWriter writer)
+        public void Serialize(XmlWriter writer)
         {
             fbutton1.Serialize(writer);
             fbutton2.Serialize(writer);
