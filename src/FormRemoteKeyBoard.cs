@@ -21,78 +21,54 @@ namespace SELLATIX
 
             textBox1.MouseWheel += new MouseEventHandler(textBox1_MouseWheel);
 
-                ToolTip tt_but44 = new ToolTip();
-                tt_but44.SetToolTip(button1, "Press to select rotary");
+                ToolTip rotaryToolTip = new ToolTip();
+                rotaryToolTip.SetToolTip(button1, "Press to select rotary");
 
-                ToolTip t0_but44 = new ToolTip();
-                ToolTip t1_but44 = new ToolTip();
-                ToolTip t2_but44 = new ToolTip();
-                ToolTip t3_but44 = new ToolTip();
-                ToolTip t4_but44 = new ToolTip();
-                ToolTip t5_but44 = new ToolTip();
+                ToolTip keyToolTip = new ToolTip();
 
-                t0_but44.SetToolTip(fbutton1, "F1");
-                t0_but44.SetToolTip(fbutton2, "F2");
-                t0_but44.SetToolTip(fbutton3, "F3");
-                t0_but44.SetToolTip(fbutton4, "F4");
-                t0_but44.SetToolTip(fbutton5, "F5");
-                t0_but44.SetToolTip(fbutton6, "F6");
+                keyToolTip.SetToolTip(fbutton1, "F1");
+                keyToolTip.SetToolTip(fbutton2, "F2");
+                keyToolTip.SetToolTip(fbutton3, "F3");
+                keyToolTip.SetToolTip(fbutton4, "F4");
+                keyToolTip.SetToolTip(fbutton5, "F5");
+                keyToolTip.SetToolTip(fbutton6, "F6");
 
-                ToolTip t1_but57 = new ToolTip();
-                ToolTip t1_but63 = new ToolTip();
-                t0_but44.SetToolTip(fbutton7, "b");
-                t0_but44.SetToolTip(fbutton8, "B");
+                keyToolTip.SetToolTip(fbutton7, "b");
+                keyToolTip.SetToolTip(fbutton8, "B");
 
-                ToolTip t1_but95 = new ToolTip();
-                ToolTip t1_but100 = new ToolTip();
-                t0_but44.SetToolTip(fbutton9, "o");
-                t0_but44.SetToolTip(fbutton10, "O");
+                keyToolTip.SetToolTip(fbutton9, "o");
+                keyToolTip.SetToolTip(fbutton10, "O");
 
-                ToolTip t1_but106 = new ToolTip();
-                t0_but44.SetToolTip(fbutton11, "l");
+                keyToolTip.SetToolTip(fbutton11, "l");
 
-                ToolTip t1_but112 = new ToolTip();
-                t0_but44.SetToolTip(fbutton12, "a");
+                keyToolTip.SetToolTip(fbutton12, "a");
 
-                ToolTip t1_but123 = new ToolTip();
-                t0_but44.SetToolTip(fbutton13, "t");
+                keyToolTip.SetToolTip(fbutton13, "t");
 
-                ToolTip t1_but128 = new ToolTip();
-                t0_but44.SetToolTip(fbutton14, "/");
+                keyToolTip.SetToolTip(fbutton14, "/");
 
-                ToolTip t2_but57 = new ToolTip();
-                t0_but44.SetToolTip(fbutton15, "r");
+                keyToolTip.SetToolTip(fbutton15, "r");
 
-                ToolTip t2_but63 = new ToolTip();
-                t0_but44.SetToolTip(fbutton16, "s");
+                keyToolTip.SetToolTip(fbutton16, "s");
 
-                ToolTip t2_but95 = new ToolTip();
-                t0_but44.SetToolTip(fbutton17, "d");
+                keyToolTip.SetToolTip(fbutton17, "d");
 
-                ToolTip t2_but100 = new ToolTip();
-                t0_but44.SetToolTip(fbutton18, "c");
+                keyToolTip.SetToolTip(fbutton18, "c");
 
 
-                ToolTip t2_but123 = new ToolTip();
-                t0_but44.SetToolTip(fbutton35, "H");
+                keyToolTip.SetToolTip(fbutton35, "H");
 
-                ToolTip t2_but128 = new ToolTip();
-                t0_but44.SetToolTip(fbutton36, "K");
+                keyToolTip.SetToolTip(fbutton36, "K");
 
-                ToolTip t4_but128 = new ToolTip();
-                t0_but44.SetToolTip(fbutton37, "M");
+                keyToolTip.SetToolTip(fbutton37, "M");
 
-                ToolTip t4_but106 = new ToolTip();
-                t0_but44.SetToolTip(fbutton38, "G");
+                keyToolTip.SetToolTip(fbutton38, "G");
 
-                ToolTip t4_but57 = new ToolTip();
-                t0_but44.SetToolTip(fbutton43, "m");
+                keyToolTip.SetToolTip(fbutton43, "m");
 
-                ToolTip t4_but63 = new ToolTip();
-                t0_but44.SetToolTip(fbutton44, "f");
+                keyToolTip.SetToolTip(fbutton44, "f");
 
-                ToolTip t4_but95 = new ToolTip();
-                t0_but44.SetToolTip(fbutton45, "e");
+                keyToolTip.SetToolTip(fbutton45, "e");
         }
         public void SetParentForm(Form1 pForm)
         {
