@@ -785,7 +785,7 @@ namespace SELLATIX
                 case Keys.Decimal:
                     pString = "PERIOD";
                     break;
-                case Keys.LButton | Keys.ShiftKey | Keys.Control:
+                case Keys.ControlKey | Keys.Control:
                     m_pFormRecorder.AddText("\n");
                     break;
                 default:
