@@ -124,7 +124,7 @@ namespace SELLATIX
             // parsing and the receiver restart.
             if (!GetHostAddress().Equals(hostAddress))
             {
-                // Since the assert may be changed we need to turn assert offf
+                // Since the assert may be changed we need to turn assert off
                 bool assertView = GetAssertView();
 
                 // The receiver is stopped before the address changes and then returned to its
@@ -221,7 +221,7 @@ namespace SELLATIX
         //////////////////////////////////////////////////////////////////////////
         public bool GetAssertView()
         {
-            return m_assertView; ;
+            return m_assertView;
         }
 
         //////////////////////////////////////////////////////////////////////////
@@ -405,12 +405,12 @@ namespace SELLATIX
         private static
         //////////////////////////////////////////////////////////////////////////
         Byte[]
-        ConvertCharArrayToByteArray(char[] charArrarToConvert)
+        ConvertCharArrayToByteArray(char[] charArrayToConvert)
         {
             // ASCIIEncoding replaces characters outside 0 to 127 with '?', so commands arrive as
             // seven-bit text.
             ASCIIEncoding ascii = new System.Text.ASCIIEncoding();
-            Byte[] byteArray = ascii.GetBytes(charArrarToConvert);
+            Byte[] byteArray = ascii.GetBytes(charArrayToConvert);
 
             return byteArray;
         }
@@ -467,7 +467,7 @@ namespace SELLATIX
                     HandleDisconnect();
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 HandleDisconnect();
             }
@@ -661,7 +661,7 @@ namespace SELLATIX
         //////////////////////////////////////////////////////////////////////////
         // UDP
         bool                   m_assertReceiverRunFlag;
-        Thread                  m_svthread;
+        Thread                  m_assertReceiverThread;
 
         //////////////////////////////////////////////////////////////////////////
         private void
@@ -676,11 +676,11 @@ namespace SELLATIX
                 // Records the port being bound so CloseAssertReceiver can wake this thread even if
                 // m_assertPort changes later.
                 m_activeAssertPort = m_assertPort;
-                m_svthread = new System.Threading.Thread(AssertReceiver);                
+                m_assertReceiverThread = new System.Threading.Thread(AssertReceiver);                
                 // A background thread, so a receiver still blocked in Receive does not keep the
                 // process alive at exit.
-                m_svthread.IsBackground = true;
-                m_svthread.Start();                                
+                m_assertReceiverThread.IsBackground = true;
+                m_assertReceiverThread.Start();                                
             }
         }
         //////////////////////////////////////////////////////////////////////////
@@ -699,10 +699,10 @@ namespace SELLATIX
                 // The flag must be cleared before the wake-up datagram goes out, so the receiver
                 // sees it and drops that datagram instead of forwarding it.
                 m_assertReceiverRunFlag = false;
-                client.Send(bytes, 1, "127.0.0.1", m_activeAssertPort);
+                client.Send(bytes, 1, ep);
                 // Polls every 50 ms on the calling thread, which may be the UI thread, until the
                 // listener has closed its client.
-                while (m_svthread.IsAlive)
+                while (m_assertReceiverThread.IsAlive)
                 {
                     Thread.Sleep(50);
                 }
