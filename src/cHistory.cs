@@ -30,9 +30,8 @@ namespace SELLATIX
 
         public bool IsHistAddableCommand(string str)
         {
-            string t = str;
             bool ret = false;
-            if ((!t.Contains("NO_HIST")) && (t.Trim() != ""))
+            if ((!str.Contains("NO_HIST")) && (str.Trim() != ""))
             {
                 ret = true;
             }
