@@ -19,11 +19,12 @@ namespace SELLATIX.Tests
         protected TcpListener listener;
         protected TcpClient controller;
         protected StreamReader controllerReader;
+        private string folder;
 
         [SetUp]
         public void StartProgram()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "sellatix-" + Guid.NewGuid().ToString("N"));
+            folder = Path.Combine(Path.GetTempPath(), "sellatix-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             Directory.SetCurrentDirectory(folder);
             form = new Form1();
@@ -42,6 +43,8 @@ namespace SELLATIX.Tests
                 listener.Stop();
             }
             form.Dispose();
+            Directory.SetCurrentDirectory(Path.GetTempPath());
+            Directory.Delete(folder, true);
         }
 
         protected static T Get<T>(object owner, string name)
